@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -10,6 +11,8 @@ namespace BRAMETIA.AgencyArms_Glock43
     [BepInPlugin("BRAMETIA.AgencyArms_Glock43", "Agency Arms Glock 43", "1.00")]
     public partial class AgencyArms_Glock43Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger { get; private set; }
+
         public AgencyArms_Glock43Plugin()
         {
         }
